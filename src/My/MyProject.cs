@@ -1,0 +1,26 @@
+namespace GradingSystem.My {
+    
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    internal static class MyProject {
+        
+        private static MyApplication _application = new MyApplication();
+        
+        internal static MyApplication Application {
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            get {
+                return _application;
+            }
+        }
+    }
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    internal static class MySettingsProperty {
+        
+        internal static MySettings Settings {
+            get {
+                return MySettings.Default;
+            }
+        }
+    }
+}
