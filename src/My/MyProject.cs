@@ -1,7 +1,6 @@
 namespace GradingSystem.My {
     
     
-    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
     internal static class MyProject {
         
         private static MyApplication _application = new MyApplication();
@@ -14,7 +13,6 @@ namespace GradingSystem.My {
         }
     }
     
-    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
     internal static class MySettingsProperty {
         
         internal static MySettings Settings {
