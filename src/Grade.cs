@@ -12,7 +12,7 @@ namespace GradingSystem
 			InitializeComponent();
 			colorBg = BackColor;
 			txtName.Text = Name;
-			imageBox.ImageLocation = "../images/" + Name + ".jpg";
+			imageBox.ImageLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../images/" + Name + ".jpg");
 		}
 
 		private void btnCal_Click(object sender, System.EventArgs e)
@@ -246,6 +246,7 @@ namespace GradingSystem
 			fTotal = allTest / 200 * 50 + (allQuizz / 150 * 20) + (allAss / 250 * 30);
 
 			// Calculate Letter Grades
+			BackColor = colorBg;
 			if ((fTotal >= 90))
 				letter = "A";
 			else if ((fTotal >= 80))

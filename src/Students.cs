@@ -187,10 +187,10 @@ namespace GradingSystem
         
         private void Form1_Load(object sender, EventArgs e)
         {
-            // The path is relative to the working directory, not the executable folder; a missing
+            // The path is relative to the executable's folder, not the working directory; a missing
             // file makes ReadAllLines throw inside Load. Each line, including blank ones, becomes
             // one list entry.
-            const string filename = @"..\students.txt";
+            string filename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"..\students.txt");
             string[] _students = File.ReadAllLines(filename);
             string itemres;
             string[] _arr_Students = _students;

@@ -6,19 +6,20 @@ using Xunit;
 
 namespace GradingSystem.Tests
 {
-	// Students reads ..\students.txt from the working directory: each test works in a folder whose
-	// parent holds a students.txt written here.
+	// Students reads ..\students.txt from the executable's folder: each test writes one there and
+	// works in a folder whose parent holds none.
 	public class StudentsTests : IDisposable
 	{
 		private static readonly string[] Names = { "Ann Baker", "Carl Dunn", "Eve Ford" };
 		private readonly string home = Directory.GetCurrentDirectory();
 		private readonly string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		private readonly string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "students.txt");
 		private readonly Students students = new Students();
 
 		public StudentsTests()
 		{
 			Directory.CreateDirectory(Path.Combine(root, "bin"));
-			File.WriteAllLines(Path.Combine(root, "students.txt"), Names);
+			File.WriteAllLines(file, Names);
 			Directory.SetCurrentDirectory(Path.Combine(root, "bin"));
 			students.Show();
 		}
@@ -29,10 +30,11 @@ namespace GradingSystem.Tests
 				form.Dispose();
 			Directory.SetCurrentDirectory(home);
 			Directory.Delete(root, true);
+			File.Delete(file);
 		}
 
 		[Fact]
-		public void ShowingTheFormListsEachLineOfTheFileInOrder()
+		public void ShowingTheFormFromAnotherFolderListsEachLineOfTheFileInOrder()
 		{
 			Assert.Equal(Names, students.ListStudents.Items.Cast<string>());
 		}
@@ -44,7 +46,7 @@ namespace GradingSystem.Tests
 
 			Grade grade = Application.OpenForms.OfType<Grade>().Single();
 			Assert.Equal("Carl Dunn", grade.txtName.Text);
-			Assert.Equal("../images/Carl Dunn.jpg", grade.imageBox.ImageLocation);
+			Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../images/Carl Dunn.jpg"), grade.imageBox.ImageLocation);
 		}
 
 		[Fact]
