@@ -38,7 +38,7 @@ namespace GradingSystem
 				if ((test1 < 0) | (test1 > 100))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Test1.Focus();
 				Test1.SelectAll();
@@ -51,7 +51,7 @@ namespace GradingSystem
 				if ((test2 < 0) | (test2 > 100))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Test2.Focus();
 				Test2.SelectAll();
@@ -64,7 +64,7 @@ namespace GradingSystem
 				if ((quiz1 < 0) | (quiz1 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Quizz1.Focus();
 				Quizz1.SelectAll();
@@ -77,7 +77,7 @@ namespace GradingSystem
 				if ((quiz2 < 0) | (quiz2 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Quizz2.Focus();
 				Quizz2.SelectAll();
@@ -90,7 +90,7 @@ namespace GradingSystem
 				if ((quiz3 < 0) | (quiz3 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Quizz3.Focus();
 				Quizz3.SelectAll();
@@ -103,7 +103,7 @@ namespace GradingSystem
 				if ((ass1 < 0) | (ass1 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Assignment1.Focus();
 				Assignment1.SelectAll();
@@ -116,7 +116,7 @@ namespace GradingSystem
 				if ((ass2 < 0) | (ass2 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Assignment2.Focus();
 				Assignment2.SelectAll();
@@ -129,7 +129,7 @@ namespace GradingSystem
 				if ((ass3 < 0) | (ass3 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Assignment3.Focus();
 				Assignment3.SelectAll();
@@ -142,7 +142,7 @@ namespace GradingSystem
 				if ((ass4 < 0) | (ass4 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Assignment4.Focus();
 				Assignment4.SelectAll();
@@ -155,7 +155,7 @@ namespace GradingSystem
 				if ((ass5 < 0) | (ass5 > 50))
 					throw new Exception();
 			}
-			catch (Exception err)
+			catch (Exception)
 			{
 				Assignment5.Focus();
 				Assignment5.SelectAll();
