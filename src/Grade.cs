@@ -7,12 +7,12 @@ namespace GradingSystem
 {
 	public partial class Grade
 	{
-		public Grade(string Name)
+		public Grade(string name)
 		{
 			InitializeComponent();
 			colorBg = BackColor;
-			txtName.Text = Name;
-			imageBox.ImageLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../images/" + Name + ".jpg");
+			txtName.Text = name;
+			imageBox.ImageLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../images/" + name + ".jpg");
 		}
 
 		private void btnCal_Click(object sender, System.EventArgs e)
