@@ -834,17 +834,15 @@ namespace GradingSystem
 			[MethodImpl(MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				var withEventsField__btnClear = _btnClear;
-				if (withEventsField__btnClear != null)
+				if (_btnClear != null)
 				{
-					withEventsField__btnClear.Click -= btnClear_Click;
+					_btnClear.Click -= btnClear_Click;
 				}
 
 				_btnClear = value;
-				withEventsField__btnClear = _btnClear;
-				if (withEventsField__btnClear != null)
+				if (_btnClear != null)
 				{
-					withEventsField__btnClear.Click += btnClear_Click;
+					_btnClear.Click += btnClear_Click;
 				}
 			}
 		}
@@ -861,17 +859,15 @@ namespace GradingSystem
 			[MethodImpl(MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				var withEventsField__btnCal = _btnCal;
-				if (withEventsField__btnCal != null)
+				if (_btnCal != null)
 				{
-					withEventsField__btnCal.Click -= btnCal_Click;
+					_btnCal.Click -= btnCal_Click;
 				}
 
 				_btnCal = value;
-				withEventsField__btnCal = _btnCal;
-				if (withEventsField__btnCal != null)
+				if (_btnCal != null)
 				{
-					withEventsField__btnCal.Click += btnCal_Click;
+					_btnCal.Click += btnCal_Click;
 				}
 			}
 		}
@@ -888,17 +884,15 @@ namespace GradingSystem
 			[MethodImpl(MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				var withEventsField__btnCancel = _btnCancel;
-				if (withEventsField__btnCancel != null)
+				if (_btnCancel != null)
 				{
-					withEventsField__btnCancel.Click -= btnCancel_Click;
+					_btnCancel.Click -= btnCancel_Click;
 				}
 
 				_btnCancel = value;
-				withEventsField__btnCancel = _btnCancel;
-				if (withEventsField__btnCancel != null)
+				if (_btnCancel != null)
 				{
-					withEventsField__btnCancel.Click += btnCancel_Click;
+					_btnCancel.Click += btnCancel_Click;
 				}
 			}
 		}

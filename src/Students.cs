@@ -30,13 +30,12 @@ namespace GradingSystem
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
             set {
-                EventHandler value1 = this.btnQuit_Click;
                 if ((this._btnQuit != null)) {
-                    this._btnQuit.Click -= value1;
+                    this._btnQuit.Click -= this.btnQuit_Click;
                 }
                 this._btnQuit = value;
                 if ((this._btnQuit != null)) {
-                    this._btnQuit.Click += value1;
+                    this._btnQuit.Click += this.btnQuit_Click;
                 }
             }
         }
@@ -51,13 +50,12 @@ namespace GradingSystem
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
             set {
-                EventHandler value1 = this.ListStudents_SelectedIndexChanged;
                 if ((this._ListStudents != null)) {
-                    this._ListStudents.SelectedIndexChanged -= value1;
+                    this._ListStudents.SelectedIndexChanged -= this.ListStudents_SelectedIndexChanged;
                 }
                 this._ListStudents = value;
                 if ((this._ListStudents != null)) {
-                    this._ListStudents.SelectedIndexChanged += value1;
+                    this._ListStudents.SelectedIndexChanged += this.ListStudents_SelectedIndexChanged;
                 }
             }
         }
