@@ -189,14 +189,9 @@ namespace GradingSystem
             // file makes ReadAllLines throw inside Load. Each line, including blank ones, becomes
             // one list entry.
             string filename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"..\students.txt");
-            string[] _students = File.ReadAllLines(filename);
-            string itemres;
-            string[] _arr_Students = _students;
-            int _i_Students = 0;
-            while ((_i_Students < _arr_Students.Length)) {
-                itemres = _arr_Students[_i_Students];
-                ListStudents.Items.Add(itemres);
-                _i_Students++;
+            string[] students = File.ReadAllLines(filename);
+            foreach (string student in students) {
+                ListStudents.Items.Add(student);
             }
         }
         
