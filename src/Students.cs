@@ -80,7 +80,7 @@ namespace GradingSystem
         {
             // Load is subscribed before InitializeComponent, so the file is read only when the
             // form is first shown, after all controls exist.
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Students_Load);
             __ENCAddToList(this);
             this.InitializeComponent();
         }
@@ -183,7 +183,7 @@ namespace GradingSystem
             this.PerformLayout();
         }
         
-        private void Form1_Load(object sender, EventArgs e)
+        private void Students_Load(object sender, EventArgs e)
         {
             // The path is relative to the executable's folder, not the working directory; a missing
             // file makes ReadAllLines throw inside Load. Each line, including blank ones, becomes
