@@ -26,19 +26,10 @@ namespace GradingSystem.My {
         public static MySettings Default {
             get {
                 if (!_AddedHandler) {
-                    global::System.Object lockObject = _AddedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(lockObject);
-                    bool gotLock = false;
-                    try {
-                        global::System.Threading.Monitor.Enter(lockObject, ref gotLock);
+                    lock (_AddedHandlerLockObject) {
                         if (!_AddedHandler) {
                             My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             _AddedHandler = true;
-                        }
-                    }
-                    finally {
-                        if (gotLock) {
-                            global::System.Threading.Monitor.Exit(lockObject);
                         }
                     }
                 }
